@@ -1,0 +1,11 @@
+namespace SolviVex {
+    using System;
+
+    static class Program {
+        [STAThread]
+        static void Main() {
+            System.Windows.Forms.Application.EnableVisualStyles();
+            System.Windows.Forms.Application.Run(new Form1());
+        }
+    }
+}
