@@ -9,14 +9,17 @@ namespace SolviVex.Tests {
     /// another: Windows Forms under Mono must not be driven from parallel threads.
     /// </summary>
     public class Form1Tests {
-        static System.Windows.Forms.TabPage Page(System.Windows.Forms.Control parent, string text) {
+        static System.Windows.Forms.TabPage[] Pages(System.Windows.Forms.Control parent) {
             var tabs = parent.Controls.OfType<System.Windows.Forms.TabControl>().Single();
-            return tabs.TabPages.Cast<System.Windows.Forms.TabPage>().Single(p => p.Text == text);
+            return tabs.TabPages.Cast<System.Windows.Forms.TabPage>().ToArray();
+        }
+
+        static System.Windows.Forms.TabPage Page(System.Windows.Forms.Control parent, string text) {
+            return Pages(parent).Single(p => p.Text == text);
         }
 
         static string[] PageTexts(System.Windows.Forms.Control parent) {
-            var tabs = parent.Controls.OfType<System.Windows.Forms.TabControl>().Single();
-            return tabs.TabPages.Cast<System.Windows.Forms.TabPage>().Select(p => p.Text).ToArray();
+            return Pages(parent).Select(p => p.Text).ToArray();
         }
 
         static void AssertOneFillBrowser(System.Windows.Forms.TabPage page) {
@@ -78,15 +81,14 @@ namespace SolviVex.Tests {
                 var groups = new[] { "Most Common Search Engines", "Less Common Search Engines",
                     "Least Common Search Engines", "More Of the least common search engines" };
                 Assert.Equal(groups, PageTexts(research));
-                Assert.Equal(new[] { 7, 12, 11, 15 }, groups.Select(g => PageTexts(Page(research, g)).Length));
-                foreach (var group in groups) {
-                    var groupPage = Page(research, group);
-                    foreach (var text in PageTexts(groupPage)) {
-                        var page = Page(groupPage, text);
-                        if (text == "20 search engines") {
+                var groupPages = Pages(research);
+                Assert.Equal(new[] { 7, 12, 11, 15 }, groupPages.Select(g => Pages(g).Length));
+                foreach (var groupPage in groupPages) {
+                    foreach (var page in Pages(groupPage)) {
+                        if (page.Text == "20 search engines") {
                             Assert.Empty(page.Controls);
                         }
-                        else if (text == "Search the Web") {
+                        else if (page.Text == "Search the Web") {
                             Assert.Equal(new[] { "searchtheweb.com", "search-portal.example" }, PageTexts(page));
                             AssertOneFillBrowser(Page(page, "searchtheweb.com"));
                             AssertOneFillBrowser(Page(page, "search-portal.example"));
@@ -106,8 +108,8 @@ namespace SolviVex.Tests {
                 Assert.Equal(new[] { "Ad Manager Home", "Adwords", "Microsoft Ads", "Manta", "Sales Spider", "LeadsLeap" },
                     PageTexts(adManager));
                 Assert.Empty(Page(adManager, "Ad Manager Home").Controls);
-                foreach (var text in PageTexts(adManager).Skip(1)) {
-                    AssertOneFillBrowser(Page(adManager, text));
+                foreach (var page in Pages(adManager).Skip(1)) {
+                    AssertOneFillBrowser(page);
                 }
             }
         }
