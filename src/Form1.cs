@@ -787,7 +787,7 @@ namespace SolviVex {
             this.webBrowser14.ScriptErrorsSuppressed = true;
             this.webBrowser14.Size = new System.Drawing.Size(1004, 547);
             this.webBrowser14.TabIndex = 0;
-            this.webBrowser14.Url = new System.Uri("http://ixquik.com", System.UriKind.Absolute);
+            this.webBrowser14.Url = new System.Uri("http://usseek.com", System.UriKind.Absolute);
 
             // 
             // tabPage24
