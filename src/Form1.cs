@@ -2234,14 +2234,13 @@ namespace SolviVex {
 
         }
 
-        protected override void Dispose(
-            [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing) {
+        protected override void Dispose(bool disposing) {
             // On the disposing path, components is disposed inside try so that base.Dispose still
             // runs if it throws. On the finalizer path only the base class is called, and other
             // managed objects are left alone.
-            if ((disposing == true)) {
+            if (disposing) {
                 try {
-                    if ((this.components != null)) {
+                    if (this.components != null) {
                         this.components.Dispose();
                     }
                 }
