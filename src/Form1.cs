@@ -37,9 +37,8 @@ namespace SolviVex {
         /// webBrowser18, 30, 31 and 41 keep the default.
         /// </summary>
         void InitializeComponent() {
-            System.ComponentModel.ComponentResourceManager resources;
-            resources = new System.ComponentModel.ComponentResourceManager(typeof(Form1));
-            tabControl1 = new System.Windows.Forms.TabControl();
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form1));
+            this.tabControl1 = new System.Windows.Forms.TabControl();
             this.tabPage1 = new System.Windows.Forms.TabPage();
             this.webBrowser59 = new System.Windows.Forms.WebBrowser();
             this.checkBox4 = new System.Windows.Forms.CheckBox();
